@@ -9,12 +9,6 @@ namespace ViewFile
     {
         public static int Main(string[] args)
         {
-            if (args.Length != 1)
-            {
-                Console.WriteLine("usage: ViewFile FILE");
-                return 2;
-            }
-
             using (Axoixctrl control = new Axoixctrl())
             {
                 // The application's part: it serves the file from disk through redirected I/O.
